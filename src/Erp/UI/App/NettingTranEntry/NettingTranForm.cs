@@ -5,6 +5,7 @@ using Ice.Lib;
 using Infragistics.Win.UltraWinToolbars;
 using Ice.Lib.ExtendedProperties;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Ice.Lib.Customization;
 using Erp.BO;
 using Ice.Lib.Searches;
