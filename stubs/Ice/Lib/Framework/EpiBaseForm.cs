@@ -346,7 +346,11 @@ namespace Ice.Lib.Framework
         private void OnToolClick(object sender, ToolClickEventArgs e)
         {
             // A tool click takes no focus, so the box being edited is committed first.
-            Validate();
+            BoundControl editing = bound.FirstOrDefault(b => b.Control.Focused && b.Control is IEpiControl);
+            if (editing != null)
+            {
+                Commit(editing);
+            }
             switch (e.Tool.Key)
             {
                 case "NewTool":

@@ -1,7 +1,8 @@
 // Stand-in for the framework's grid: a DataGridView bound to a transaction view, laid out by the designer's
-// band, where only Selected can be edited and a tick is committed at once.
+// band, where a click on Selected ticks the row at once and no other cell can be edited.
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -58,7 +59,7 @@ namespace Ice.Lib.Framework
             {
                 UltraGridColumn bandColumn = band?.Columns.FirstOrDefault(c => c.Key == column.DataPropertyName);
                 column.Visible = bandColumn != null && !bandColumn.Hidden;
-                column.ReadOnly = column.DataPropertyName != "Selected";
+                column.ReadOnly = true;
                 if (bandColumn?.Header.Caption != null)
                 {
                     column.HeaderText = bandColumn.Header.Caption;
@@ -110,12 +111,17 @@ namespace Ice.Lib.Framework
             }
         }
 
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+        /// <summary>
+        /// A click on a Selected cell ticks or unticks its row at once; no other cell can be edited.
+        /// </summary>
+        protected override void OnCellClick(DataGridViewCellEventArgs e)
         {
-            base.OnCurrentCellDirtyStateChanged(e);
-            if (IsCurrentCellDirty)
+            base.OnCellClick(e);
+            if (view != null && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex].DataPropertyName == "Selected")
             {
-                CommitEdit(DataGridViewDataErrorContexts.Commit);
+                view.Row = e.RowIndex;
+                DataRow row = view.dataView[e.RowIndex].Row;
+                row["Selected"] = !(row["Selected"] is bool selected && selected);
             }
         }
 
