@@ -70,7 +70,7 @@ namespace NettingTranEntry.Tests
 
                 s.Click("btnCustomer");
                 Assert.Equal("ADDISON", s["txtCustID"]);
-                s.Pick = rows => rows.Select("CustID = 'BRIGHT'").Single();
+                s.Pick = rows => rows.Select("CustID = 'CORNER'").Length == 0 ? rows.Select("CustID = 'BRIGHT'").Single() : null;
                 s.Click("btnCustomer");
                 Assert.Equal("BRIGHT", s["txtCustID"]);
                 Assert.Equal("BRIGHTLOG", s["txtVendorID"]);
@@ -169,7 +169,7 @@ namespace NettingTranEntry.Tests
                 s.Pick = rows => rows.Rows[0];
                 s.Click("btnNettingID");
                 Assert.Equal("1", s["txtNettingID"]);
-                s.Pick = rows => rows.Select("NettingID = 4").Single();
+                s.Pick = rows => rows.Select("NettingID = 3").Length == 0 ? rows.Select("NettingID = 4").Single() : null;
                 s.ClickTool("PrimarySearchTool");
                 Assert.Equal("4", s["txtNettingID"]);
             }
@@ -298,6 +298,8 @@ namespace NettingTranEntry.Tests
                 s.ClickTool("CurrencyToggleTool");
                 Assert.Equal("$", s["txtCurSymbolRemaining"]);
                 Assert.True(debits.Columns["InvoiceBal"].Visible);
+                s.ClickTool("CurrencyToggleTool");
+                Assert.Equal("€", s["txtCurSymbolDebit"]);
             }
         }
 
