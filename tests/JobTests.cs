@@ -291,7 +291,9 @@ namespace NettingTranEntry.Tests
                 Assert.Equal("€", s["txtCurSymbolDebit"]);
                 DataGridView debits = s.Get<DataGridView>("grdDebit");
                 Assert.True(debits.Columns["InvoiceBal"].Visible);
+                Assert.Equal(500m, s.Amount("curDebitAmt"));
                 s.ClickTool("CurrencyToggleTool");
+                Assert.Equal(400m, s.Amount("curDebitAmt"));
                 Assert.Equal("€", s["txtCurSymbolCredit"]);
                 Assert.False(debits.Columns["InvoiceBal"].Visible);
                 Assert.True(debits.Columns["DocInvoiceBal"].Visible);

@@ -21,22 +21,7 @@ namespace NettingHost
         {
             Application.EnableVisualStyles();
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
-            Application.ThreadException += (sender, e) =>
-            {
-                // The screen throws UIException to refuse a value or a posted netting; the user is told and
-                // goes on.
-                if (e.Exception is UIException)
-                {
-                    if (e.Exception.Message.Length > 0)
-                    {
-                        EpiMessageBox.Show(e.Exception.Message);
-                    }
-                }
-                else
-                {
-                    ExceptionBox.Show(e.Exception);
-                }
-            };
+            Application.ThreadException += (sender, e) => Tell(e.Exception);
 
             DataSet menuItem = new DataSet("MenuItem");
             menuItem.Tables.Add("Menu").Columns.Add("MenuID", typeof(string));
@@ -48,8 +33,35 @@ namespace NettingHost
                 Console.WriteLine("The launch was aborted.");
                 return 1;
             }
-            Application.Run(form);
+            // Where the message loop lets an exception out, it is told and the loop runs on.
+            while (!form.IsDisposed)
+            {
+                try
+                {
+                    Application.Run(form);
+                }
+                catch (Exception ex)
+                {
+                    Tell(ex);
+                }
+            }
             return 0;
+        }
+
+        /// <summary>
+        /// The screen throws UIException to refuse a value or a posted netting: its message, if any, is
+        /// shown. Any other exception shows in the exception box.
+        /// </summary>
+        private static void Tell(Exception ex)
+        {
+            if (!(ex is UIException))
+            {
+                ExceptionBox.Show(ex);
+            }
+            else if (ex.Message.Length > 0)
+            {
+                EpiMessageBox.Show(ex.Message);
+            }
         }
     }
 }

@@ -74,7 +74,6 @@ namespace Ice.Lib.Framework
         public string Name { get; set; } = "EpiTransaction";
         public EpiAdapter PrimaryAdapter { get; set; }
         public UltraStatusPanel StatusPanel { get; set; }
-        public TransactionEvent CurrentEvent { get; private set; }
 
         /// <summary>
         /// True when the user turned down a confirmation; the stand-in asks none.
@@ -151,10 +150,10 @@ namespace Ice.Lib.Framework
             }
         }
 
-        public void SetCurrentEvent(TransactionEvent transactionEvent)
-        {
-            CurrentEvent = transactionEvent;
-        }
+        /// <summary>
+        /// Names the event that a confirmation would be asked for; the stand-in asks none, so keeps none.
+        /// </summary>
+        public void SetCurrentEvent(TransactionEvent transactionEvent) { }
 
         public bool ConfirmUpdate(bool showDialog)
         {
