@@ -92,7 +92,7 @@ namespace Ice.Lib.Framework
     public enum RuleCondition { Equal, NotEqual }
 
     [Flags]
-    public enum SettingStyle { ReadOnly = 1, Enabled = 2, Show = 4, Disabled = 8 }
+    public enum SettingStyle { ReadOnly = 1, Enabled = 2, Show = 4 }
 
     /// <summary>
     /// A condition on a column of the current row and what to do to the bound controls while it holds.
@@ -144,7 +144,7 @@ namespace Ice.Lib.Framework
         /// </summary>
         public static RuleAction DisableRow(EpiTransaction trans, string viewName, List<string> exempt)
         {
-            return new RuleAction { ViewName = viewName, Exempt = exempt, Style = SettingStyle.Disabled };
+            return new RuleAction { ViewName = viewName, Exempt = exempt };
         }
     }
 }
