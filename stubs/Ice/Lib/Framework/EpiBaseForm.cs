@@ -240,15 +240,23 @@ namespace Ice.Lib.Framework
         /// </summary>
         private void RefreshView(EpiDataView view)
         {
+            ShowValues(bound.Where(x => x.View == view));
+            ApplyRowRules(view);
+        }
+
+        /// <summary>
+        /// Shows the current row's value in each field control, without writing it back.
+        /// </summary>
+        private void ShowValues(IEnumerable<BoundControl> controls)
+        {
             bool wasRefreshing = refreshing;
             refreshing = true;
             try
             {
-                foreach (BoundControl b in bound.Where(x => x.View == view && x.Control is IEpiControl))
+                foreach (BoundControl b in controls.Where(x => x.Control is IEpiControl))
                 {
-                    ((IEpiControl)b.Control).EpiValue = view.HasRow ? view.dataView[view.Row][ColumnOf(b)] : null;
+                    ((IEpiControl)b.Control).EpiValue = b.View.HasRow ? b.View.dataView[b.View.Row][ColumnOf(b)] : null;
                 }
-                ApplyRowRules(view);
             }
             finally
             {
@@ -445,13 +453,7 @@ namespace Ice.Lib.Framework
                 grid.ShowDocCurrency = showDocCurrency;
                 grid.ApplyLayout();
             }
-            bool wasRefreshing = refreshing;
-            refreshing = true;
-            foreach (BoundControl b in bound.Where(x => x.Control is EpiCurrencyConver))
-            {
-                ((IEpiControl)b.Control).EpiValue = b.View.HasRow ? b.View.dataView[b.View.Row][ColumnOf(b)] : null;
-            }
-            refreshing = wasRefreshing;
+            ShowValues(bound.Where(x => x.Control is EpiCurrencyConver));
         }
     }
 }
