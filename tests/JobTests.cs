@@ -63,6 +63,8 @@ namespace NettingTranEntry.Tests
                 Assert.Equal(new[] { "AR1001", "AR1002", "DM2003", "DM2004" },
                              s.Get<DataGridView>("grdDebit").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DocumentID"].Value));
                 Assert.Equal(4, s.Get<DataGridView>("grdCredit").Rows.Count);
+                s.Tick("grdDebit", "AR1001");
+                s.Tick("grdCredit", "AP2001");
 
                 s.Type("txtCustID", "CORNER");
                 Assert.Equal("ADDISON", s["txtCustID"]);
@@ -74,6 +76,11 @@ namespace NettingTranEntry.Tests
                 s.Click("btnCustomer");
                 Assert.Equal("BRIGHT", s["txtCustID"]);
                 Assert.Equal("BRIGHTLOG", s["txtVendorID"]);
+                Assert.Equal(0m, s.Amount("curDebitAmt"));
+                Assert.Equal(0m, s.Amount("curCreditAmt"));
+                Assert.Equal(0m, s.Amount("curRemainingAmt"));
+                s.Tick("grdDebit", "AR1101");
+                Assert.Equal(2000m, s.Amount("curDebitAmt"));
             }
         }
 

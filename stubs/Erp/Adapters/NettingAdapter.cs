@@ -336,10 +336,10 @@ namespace Erp.Adapters
         }
 
         /// <summary>
-        /// Gives the header the customer and supplier and lists their documents. This runs inside the
-        /// screen's ColumnChanging handler of the header, so nothing is set on the header itself: the new
-        /// values go into a copy of it, merged back with the documents (a merge raises no column events and
-        /// keeps the row's state, Added for a new header).
+        /// Gives the header the customer and supplier, lists their documents unticked and sets its totals to
+        /// zero, as none is ticked. This runs inside the screen's ColumnChanging handler of the header, so
+        /// nothing is set on the header itself: the new values go into a copy of it, merged back with the
+        /// documents (a merge raises no column events and keeps the row's state, Added for a new header).
         /// </summary>
         private bool ApplyParties(DataRow customer, DataRow vendor)
         {
@@ -352,6 +352,11 @@ namespace Erp.Adapters
             fresh.NettingHead.ImportRow(current);
             DataRow head = fresh.NettingHead.Rows[0];
             SetParties(head, customer, vendor);
+            foreach (string total in StoredTotals)
+            {
+                head[total] = 0m;
+            }
+            SetRemaining(head);
             AddDocuments(fresh, head, new HashSet<string>());
             fresh.DebitDocuments.AcceptChanges();
             fresh.CreditDocuments.AcceptChanges();
