@@ -88,11 +88,7 @@ namespace Erp.Adapters
             head["TranDate"] = DateTime.Today;
             SetParties(head, null, null);
             SetCurrency(head, session.BaseCurrencyCode);
-            foreach (string total in StoredTotals)
-            {
-                head[total] = 0m;
-            }
-            SetRemaining(head);
+            ClearTotals(head);
             head["CreateCashRcptPay"] = false;
             head["Posted"] = false;
             head["IsLocked"] = false;
@@ -352,11 +348,7 @@ namespace Erp.Adapters
             fresh.NettingHead.ImportRow(current);
             DataRow head = fresh.NettingHead.Rows[0];
             SetParties(head, customer, vendor);
-            foreach (string total in StoredTotals)
-            {
-                head[total] = 0m;
-            }
-            SetRemaining(head);
+            ClearTotals(head);
             AddDocuments(fresh, head, new HashSet<string>());
             fresh.DebitDocuments.AcceptChanges();
             fresh.CreditDocuments.AcceptChanges();
@@ -435,6 +427,18 @@ namespace Erp.Adapters
             head["CurrencyCodeCurrSymbol"] = currency?.CurrencySymbol ?? string.Empty;
             head["DocDisplaySymbol"] = currency?.CurrencySymbol ?? string.Empty;
             head["BaseCurrencyID"] = baseCurrency?.CurrencyID ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Sets every debit and credit total of the header, and so its remaining amounts, to zero.
+        /// </summary>
+        private static void ClearTotals(DataRow head)
+        {
+            foreach (string total in StoredTotals)
+            {
+                head[total] = 0m;
+            }
+            SetRemaining(head);
         }
 
         /// <summary>
