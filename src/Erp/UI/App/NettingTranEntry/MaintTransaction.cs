@@ -1074,8 +1074,8 @@ namespace Erp.UI.App.NettingTranEntry
                     if (ConfirmDelete(false))
                     {
                         undoChanges();
-                        return;
                     }
+                    return;
                 }
                 else
                 {
