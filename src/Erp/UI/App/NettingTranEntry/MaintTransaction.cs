@@ -688,7 +688,7 @@ namespace Erp.UI.App.NettingTranEntry
             {
                 // Only rows whose value actually changes are written, so selecting all never adds
                 // an already selected row to the totals twice.
-                if (selectRow == false || Convert.ToBoolean(dr["Selected"]) == false)
+                if (Convert.ToBoolean(dr["Selected"]) != selectRow)
                 {
                     // The view row is moved to this record first because the ColumnChanged handler
                     // reads its amounts from the current view row.
