@@ -556,6 +556,7 @@ namespace Erp.UI.App.NettingTranEntry
                 {
                     ClearDateSets();
                     getCompleted = false;
+                    PopStatus();
                     throw new UIException(EpiString.GetString("NettingIsPosted"));
                 }
                 this.NotifyAll(NotifyType.Initialize, NettingHeadView);
