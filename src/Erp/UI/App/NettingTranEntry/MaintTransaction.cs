@@ -456,9 +456,13 @@ namespace Erp.UI.App.NettingTranEntry
                     }
                 }
             }
-            catch
+            catch (UIException)
             {
               	//Nothing to do - the user hit cancel
+            }
+            catch (Exception ex)
+            {
+                ExceptionBox.Show(ex);
             }
             PopStatus();
         }
@@ -486,9 +490,13 @@ namespace Erp.UI.App.NettingTranEntry
                     }
                 }
             }
-            catch
+            catch (UIException)
             {
               	//Nothing to do - the user hit cancel
+            }
+            catch (Exception ex)
+            {
+                ExceptionBox.Show(ex);
             }
             PopStatus();
         }
