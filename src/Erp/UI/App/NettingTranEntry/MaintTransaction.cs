@@ -701,7 +701,7 @@ namespace Erp.UI.App.NettingTranEntry
                 {
                     // The view row is moved to this record first because the ColumnChanged handler
                     // reads its amounts from the current view row.
-                    view.Row = ((DataTable)dr.Table).Rows.IndexOf(dr);
+                    view.Row = dr.Table.Rows.IndexOf(dr);
                     dr["Selected"] = selectRow;
                 }
             }
@@ -731,7 +731,7 @@ namespace Erp.UI.App.NettingTranEntry
                 {
                     if (dr["DocumentID"].ToString().KeyEquals(invoiceRef))
                     {
-                        DebitDocumentsView.Row = ((DataTable)dr.Table).Rows.IndexOf(dr);
+                        DebitDocumentsView.Row = dr.Table.Rows.IndexOf(dr);
                         bool existingSelect = Convert.ToBoolean(dr["Selected"]);
                         // The value is only written when it differs, so no ColumnChanged event
                         // fires when nothing changed.
@@ -749,7 +749,7 @@ namespace Erp.UI.App.NettingTranEntry
                 {
                     if (dr["DocumentID"].ToString().KeyEquals(invoiceRef))
                     {
-                        CreditDocumentsView.Row = ((DataTable)dr.Table).Rows.IndexOf(dr);
+                        CreditDocumentsView.Row = dr.Table.Rows.IndexOf(dr);
                         bool existingSelect = Convert.ToBoolean(dr["Selected"]);
                         if (existingSelect != recSelected)
                         {

@@ -85,8 +85,8 @@ namespace Erp.UI.App.NettingTranEntry {
                 // Posted and IsLocked both set the lock indicator to ALERT. The caption shows
                 // "Posted" when posted; otherwise it shows the LockStatus text, even when nothing
                 // is locked.
-                bIsPosted = Convert.ToBoolean(Convert.ToBoolean(view.dataView[view.Row]["Posted"]));
-                bIsLocked = Convert.ToBoolean(Convert.ToBoolean(view.dataView[view.Row]["IsLocked"]));
+                bIsPosted = Convert.ToBoolean(view.dataView[view.Row]["Posted"]);
+                bIsLocked = Convert.ToBoolean(view.dataView[view.Row]["IsLocked"]);
                 if (bIsPosted || bIsLocked)
                     this.mainPanel1.topPanel1.nettingTranHdrPanel1.eshLocked.Status = StatusTypes.ALERT;
                 else
