@@ -252,7 +252,7 @@ namespace Erp.UI.App.NettingTranEntry
                     ProcessCaller.LaunchForm(this, "Erp.UIProc.ProcessNetting.dll", opts);                   
                     // Once posting is done the header is cleared, so it cannot be posted again
                     // from this screen.
-                    ClearDateSets();
+                    ClearDataSets();
                     CustomerVendorDisplay.Invoke();
                 }
                 catch (Exception ex)
@@ -562,7 +562,7 @@ namespace Erp.UI.App.NettingTranEntry
                 //If posted will only display info message and then clear the dataset back out to prior to trying to get
                 if (Convert.ToBoolean(NettingHeadView.dataView[0]["Posted"].ToString()))
                 {
-                    ClearDateSets();
+                    ClearDataSets();
                     getCompleted = false;
                     PopStatus();
                     throw new UIException(EpiString.GetString("NettingIsPosted"));
@@ -1142,7 +1142,7 @@ namespace Erp.UI.App.NettingTranEntry
 
         }
 
-        public void ClearDateSets()
+        public void ClearDataSets()
         {
             if (Undo())
             {         

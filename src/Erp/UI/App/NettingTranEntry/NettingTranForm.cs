@@ -213,7 +213,7 @@ namespace Erp.UI.App.NettingTranEntry {
         protected override void OnClickClear() {
          
             try {
-                trans.ClearDateSets();
+                trans.ClearDataSets();
                 this.mainPanel1.topPanel1.nettingTranHdrPanel1.txtNettingID.Text = string.Empty;
                 this.mainPanel1.topPanel1.nettingTranHdrPanel1.txtNettingID.Focus();
                 displayFields();
