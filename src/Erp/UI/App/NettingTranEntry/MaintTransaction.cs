@@ -41,7 +41,7 @@ namespace Erp.UI.App.NettingTranEntry
 
         int currNettingID;
 
-        internal bool nettingHeadHR()
+        internal bool nettingHeadHasRow()
         {
             return NettingHeadView.dataView.Count > 0;
         }
@@ -202,7 +202,7 @@ namespace Erp.UI.App.NettingTranEntry
         /// </summary>
         public void ResetActionMenus()
         {
-            if (!nettingHeadHR() 
+            if (!nettingHeadHasRow() 
                 || DocumentLocked)
             {
                 tc["ProcessNetting"].SharedProps.Enabled = false;
@@ -227,7 +227,7 @@ namespace Erp.UI.App.NettingTranEntry
         /// </summary>
         public void ProcessNetting()
         {
-            if (!nettingHeadHR())
+            if (!nettingHeadHasRow())
             { return; } //Shouldn't be able to get here because the toolbar buttons should be disabled.
             if (!CheckEnableNetting())
             { return; }
@@ -268,7 +268,7 @@ namespace Erp.UI.App.NettingTranEntry
         /// </summary>
         public void SubmitEditList()
         {
-            if (!nettingHeadHR())
+            if (!nettingHeadHasRow())
             { return; } //Shouldn't be able to get here because the toolbar buttons should be disabled.
             if (!CheckEnableNetting()) 
             { return; }
@@ -376,7 +376,7 @@ namespace Erp.UI.App.NettingTranEntry
         {
             if (ipSelectedCurr == null)
             { return; }
-            if (!nettingHeadHR())
+            if (!nettingHeadHasRow())
             { return; }
             if (NettingHeadView.Row < 0)
             { return; }
@@ -505,7 +505,7 @@ namespace Erp.UI.App.NettingTranEntry
         {
             get
             {
-                if (nettingHeadHR())
+                if (nettingHeadHasRow())
                 {
                     return NettingHeadView.dataView[NettingHeadView.Row]["NettingID"].ToString();
                 }
@@ -557,7 +557,7 @@ namespace Erp.UI.App.NettingTranEntry
             {
               	//We don't want any stack trace or anything to show - the Notify and info message about not getting anymore data will do it
             }
-            if (nettingHeadHR())
+            if (nettingHeadHasRow())
             {
                 //If posted will only display info message and then clear the dataset back out to prior to trying to get
                 if (Convert.ToBoolean(NettingHeadView.dataView[0]["Posted"].ToString()))
@@ -1058,7 +1058,7 @@ namespace Erp.UI.App.NettingTranEntry
         {
             if (NettingHeadView == null)
             { return; }
-            if (!nettingHeadHR())
+            if (!nettingHeadHasRow())
             { return; }
 
             DataRow[] deleteDataRows;
@@ -1189,7 +1189,7 @@ namespace Erp.UI.App.NettingTranEntry
 
         private bool isNewRow()
         {
-            if (!nettingHeadHR())
+            if (!nettingHeadHasRow())
             { return false; } //Cannot evaluate
             return ((NettingHeadView.dataView[NettingHeadView.Row].Row.RowState == DataRowState.Added));
         }
